@@ -1,0 +1,6 @@
+namespace Umbraco.Forms.Core.Configuration.Options;
+
+public class PackageOptions
+{
+    public bool DisableRecordIndexing { get; set; }
+}
