@@ -1,3 +1,4 @@
+using System.Linq;
 using Examine;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
